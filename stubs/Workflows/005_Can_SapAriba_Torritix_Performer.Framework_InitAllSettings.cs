@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow Framework\InitAllSettings.xaml: its real body runs only under the workflow host.
+namespace _005_Can_SapAriba_Torritix_Performer.Framework
+{
+    public class InitAllSettings : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow Workflows\EndProcess\SAP_DownloadInvoicesReport.xaml: its real body runs only under the workflow host.
+namespace _005_Can_SapAriba_Torritix_Performer.Workflows.EndProcess
+{
+    public class SAP_DownloadInvoicesReport : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow Workflows\EndProcess\Sharepoint_UploadFile.xaml: its real body runs only under the workflow host.
+namespace _005_Can_SapAriba_Torritix_Performer.Workflows.EndProcess
+{
+    public class Sharepoint_UploadFile : System.Activities.Activity
+    {
+    }
+}

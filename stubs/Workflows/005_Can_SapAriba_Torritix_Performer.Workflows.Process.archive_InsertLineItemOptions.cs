@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow Workflows\Process\archive\InsertLineItemOptions.xaml: its real body runs only under the workflow host.
+namespace _005_Can_SapAriba_Torritix_Performer.Workflows.Process.archive
+{
+    public class InsertLineItemOptions : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for the compiled workflow Workflows\Process\SAP_3InvDet5_LineItem.xaml: its real body runs only under the workflow host.
+namespace _005_Can_SapAriba_Torritix_Performer.Workflows.Process
+{
+    public class SAP_3InvDet5_LineItem : System.Activities.Activity
+    {
+    }
+}
