@@ -121,8 +121,7 @@ namespace UiPath
             }
             if ((relativePath == @"Workflows\Process\SAP_3InvDet_PaymentTerm.xaml"))
             {
-                return ((System.Activities.Activity)(global::System.Activator.CreateInstance("005_Can_SapAriba_Torritix_Performer.Workflows.Process_SAP_3InvDet_PaymentTerm" +
-                            "", "_005_Can_SapAriba_Torritix_Performer.Workflows.Process.SAP_3InvDet_PaymentTerm").Unwrap()));
+                return ((System.Activities.Activity)(global::System.Activator.CreateInstance("005_Can_SapAriba_Torritix_Performer.Workflows.Process_SAP_3InvDet_PaymentTerm", "_005_Can_SapAriba_Torritix_Performer.Workflows.Process.SAP_3InvDet_PaymentTerm").Unwrap()));
             }
             if ((relativePath == @"Workflows\Process\SAP_3InvDet4_AdditionalFields.xaml"))
             {
